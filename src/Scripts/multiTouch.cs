@@ -69,6 +69,7 @@ public class multiTouch : MonoBehaviour
         ShowGUI = true;
         guiKontrol = true;
         kamera_on.enabled = true;
+        carScript = (carScript)FindObjectOfType(typeof(carScript));
 
         // Initialize values
         wheelBeingHeld = false;
