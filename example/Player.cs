@@ -196,10 +196,10 @@ public class Player
 		bus.AddComponent<Collider>().size = new Vector3(2.6f, 2, 10);
 		carScript car = bus.AddComponent<carScript>();
 		bus.AddComponent<collision_detect>();
-		car.FrontLeftWheel = NewWheel(-1.1f, 3.5f);
-		car.FrontRightWheel = NewWheel(1.1f, 3.5f);
-		car.RearLeftWheel = NewWheel(-1.1f, -3.5f);
-		car.RearRightWheel = NewWheel(1.1f, -3.5f);
+		car.FrontLeftWheel = NewWheel("front left wheel", -1.1f, 3.5f);
+		car.FrontRightWheel = NewWheel("front right wheel", 1.1f, 3.5f);
+		car.RearLeftWheel = NewWheel("rear left wheel", -1.1f, -3.5f);
+		car.RearRightWheel = NewWheel("rear right wheel", 1.1f, -3.5f);
 
 		// The skid mark is a prefab: an asset, not in the scene
 		GameObject skid = new GameObject("skid");
@@ -230,9 +230,9 @@ public class Player
 		return button;
 	}
 
-	static WheelCollider NewWheel (float x, float z)
+	static WheelCollider NewWheel (string name, float x, float z)
 	{
-		GameObject o = new GameObject(x < 0 ? (z > 0 ? "front left wheel" : "rear left wheel") : (z > 0 ? "front right wheel" : "rear right wheel"));
+		GameObject o = new GameObject(name);
 		o.transform.position = new Vector3(x, 0.7f, z);
 		WheelCollider wheel = o.AddComponent<WheelCollider>();
 		wheel.radius = 0.5f;
