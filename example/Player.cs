@@ -27,12 +27,16 @@ public class Player
 		Load("main_menu");
 	}
 
-	// Plays the commands until the input ends or the game quits
+	// Plays the commands until the input ends or the game quits; a line that can't be played is said and skipped
 	public void Run (TextReader input)
 	{
 		string line;
 		while (!Application.quitRequested && (line = input.ReadLine()) != null)
-			Command(line);
+			try { Command(line); }
+			catch (Exception e) when (e is FormatException || e is OverflowException || e is IndexOutOfRangeException || e is ArgumentException || e is InvalidOperationException)
+			{
+				output.WriteLine("unknown command: " + line);
+			}
 	}
 
 	public void Command (string line)

@@ -52,6 +52,14 @@ public class GameTests
 	}
 
 	[Fact]
+	public void ALineThatCantBePlayedIsSaidAndTheGameGoesOn ()
+	{
+		string output = Run("click 10", "crash", Play);
+		Assert.Contains("unknown command: click 10\nunknown command: crash\n", output.Replace("\r", ""));
+		Assert.Contains("scene level_select", output);
+	}
+
+	[Fact]
 	public void MoreGamesOpensTheStorePageOnlyWhenItsSignIsTapped ()
 	{
 		Assert.DoesNotContain("open", Run("click 320 360", "click 200 300"));
@@ -134,6 +142,11 @@ public class GameTests
 		Run(new[] { Play, Level1 }.Concat(Turn(100)).Concat(Wheel("ended", 100)).Append("frames 30").ToArray());
 		Assert.Equal(0, multiTouch.wheelAngle);
 		Assert.Equal(0, Bus.direksiyon);
+		// The frame that brings it to 0 still reads the pedals: a lifted gas and a new brake are not lost
+		Run(new[] { Play, Level1, "touch 2 began 1190 100" }.Concat(Turn(90)).Concat(Wheel("ended", 90)).Concat(new[] { "frames 22", "touch 2 ended 1190 100", "touch 3 began 1050 90", "frames 2" }).ToArray());
+		Assert.Equal(0, multiTouch.wheelAngle);
+		Assert.Equal(0, Bus.motorInput);
+		Assert.Equal(35, Bus.brake);
 	}
 
 	[Fact]
@@ -169,6 +182,9 @@ public class GameTests
 		Assert.Equal(0, Bus.motorInput);
 		Run(Play, Level1, "park", "touch 2 began 1190 100", "frames 2");
 		Assert.Equal(0, Bus.motorInput);
+		// A gas held when the level ends is cut too
+		Run(Play, Level1, "touch 2 began 1190 100", "frames 2", "park", "frames 1");
+		Assert.Equal(0, Bus.RearLeftWheel.motorTorque);
 	}
 
 	[Fact]

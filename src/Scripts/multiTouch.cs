@@ -270,11 +270,10 @@ public class multiTouch : MonoBehaviour
 				if ( Mathf.Abs(wheelFreeStep) > Mathf.Abs(wheelAngle) )
 				{
 					wheelAngle = 0;
-                    return;
                 
 				}
 
-                if (wheelAngle > 0) { wheelAngle -= wheelFreeStep; } else { wheelAngle += wheelFreeStep; }
+                else if (wheelAngle > 0) { wheelAngle -= wheelFreeStep; } else { wheelAngle += wheelFreeStep; }
 			
 			}
 
@@ -298,6 +297,7 @@ public class multiTouch : MonoBehaviour
         }
         else
         {
+            carScript.motorInput = 0; // no gas held, or the game is over
             for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && gazPedali.HitTest(Input.touches[i].position)) { gazDurumu = true; touchId2 = Input.touches[i].fingerId; } }
         }
 
