@@ -90,7 +90,7 @@ public class level_select : MonoBehaviour
 	private int lvl38_star;
 	private int lvl39_star;
 	private int lvl40_star;
-	private object ekranOran;
+	private int ekranOran;
 	private multiTouch multi;
 	[NonSerialized]
 	public static bool level1;
@@ -223,11 +223,11 @@ public class level_select : MonoBehaviour
 	public virtual void  OnGUI ()
 	{
 		ekranOran=Screen.width / 28;
-		EmptyStyle.fontSize = System.Convert.ToInt32(ekranOran);
-		oneStar.fontSize=System.Convert.ToInt32(ekranOran);
-		twoStar.fontSize=System.Convert.ToInt32(ekranOran);
-		threeStar.fontSize=System.Convert.ToInt32(ekranOran);
-		loading.fontSize = System.Convert.ToInt32(ekranOran);
+		EmptyStyle.fontSize = ekranOran;
+		oneStar.fontSize=ekranOran;
+		twoStar.fontSize=ekranOran;
+		threeStar.fontSize=ekranOran;
+		loading.fontSize = ekranOran;
 		levelReached_1=PlayerPrefs.GetInt("level1");
 		lvl1_star=PlayerPrefs.GetInt("levelStar_1");
 		levelReached_2=PlayerPrefs.GetInt("level2");
