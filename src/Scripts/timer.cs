@@ -15,103 +15,101 @@ public class timer : MonoBehaviour
 	
 	public virtual void Start ()
 	{
-        bool kontrol = true;
-
         oran = Screen.width / 27;
         guiText.fontSize = (int)(oran * 1.5f);
 
         zamanDevam = true;
 		
-		if (level_select.level1==kontrol)
+		if (level_select.level1)
 			remainingTime=30;
 		
-		if (level_select.level2==kontrol)
+		if (level_select.level2)
 			remainingTime=40;
 			
-		if (level_select.level3==kontrol)
+		if (level_select.level3)
 			remainingTime=30;
 			
-		if (level_select.level4==kontrol)
+		if (level_select.level4)
 			remainingTime=35;
 			
-		if (level_select.level5==kontrol)
+		if (level_select.level5)
 			remainingTime=35;
 			
-		if (level_select.level6==kontrol)
+		if (level_select.level6)
 			remainingTime=35;
 			
-		if (level_select.level7==kontrol)
+		if (level_select.level7)
 			remainingTime=35;
 			
-		if (level_select.level8==kontrol)
+		if (level_select.level8)
 			remainingTime=35;
 			
-		if (level_select.level9==kontrol)
+		if (level_select.level9)
 			remainingTime=40;
 			
-		if (level_select.level10==kontrol)
+		if (level_select.level10)
 			remainingTime=40;
 			
-		if (level_select.level11==kontrol)
+		if (level_select.level11)
 			remainingTime=50;
 			
-		if (level_select.level12==kontrol)
+		if (level_select.level12)
 			remainingTime=45;
-		if (level_select.level13 == kontrol)
+		if (level_select.level13)
 			remainingTime = 40;
-		if (level_select.level14 == kontrol)
+		if (level_select.level14)
 			remainingTime = 50;
-        if (level_select.level15 == kontrol)
+        if (level_select.level15)
             remainingTime = 60;
-        if (level_select.level16 == kontrol)
+        if (level_select.level16)
             remainingTime = 60;
-        if (level_select.level17 == kontrol)
+        if (level_select.level17)
             remainingTime = 45;
-        if (level_select.level18 == kontrol)
+        if (level_select.level18)
             remainingTime = 40;
-        if (level_select.level19 == kontrol)
+        if (level_select.level19)
             remainingTime = 45;
-        if (level_select.level20 == kontrol)
+        if (level_select.level20)
             remainingTime = 55;
-        if (level_select.level21 == kontrol)
+        if (level_select.level21)
             remainingTime = 55;
-        if (level_select.level22 == kontrol)
+        if (level_select.level22)
             remainingTime = 40;
-        if (level_select.level23 == kontrol)
+        if (level_select.level23)
             remainingTime = 50;
-        if (level_select.level24 == kontrol)
+        if (level_select.level24)
             remainingTime = 55;
-        if (level_select.level25 == kontrol)
+        if (level_select.level25)
             remainingTime = 60;
-        if (level_select.level26 == kontrol)
+        if (level_select.level26)
             remainingTime = 55;
-        if (level_select.level27 == kontrol)
+        if (level_select.level27)
             remainingTime = 60;
-        if (level_select.level28 == kontrol)
+        if (level_select.level28)
             remainingTime = 40;
-        if (level_select.level29 == kontrol)
+        if (level_select.level29)
             remainingTime = 60;
-        if (level_select.level30 == kontrol)
+        if (level_select.level30)
             remainingTime = 60;
-        if (level_select.level31 == kontrol)
+        if (level_select.level31)
             remainingTime = 60;
-        if (level_select.level32 == kontrol)
+        if (level_select.level32)
             remainingTime = 50;
-        if (level_select.level33 == kontrol)
+        if (level_select.level33)
             remainingTime = 55;
-        if (level_select.level34 == kontrol)
+        if (level_select.level34)
             remainingTime = 55;
-        if (level_select.level35 == kontrol)
+        if (level_select.level35)
             remainingTime = 70;
-        if (level_select.level36 == kontrol)
+        if (level_select.level36)
             remainingTime = 30;
-        if (level_select.level37 == kontrol)
+        if (level_select.level37)
             remainingTime = 55;
-        if (level_select.level38 == kontrol)
+        if (level_select.level38)
             remainingTime = 55;
-        if (level_select.level39 == kontrol)
+        if (level_select.level39)
             remainingTime = 40;
-        if (level_select.level40 == kontrol)
+        if (level_select.level40)
             remainingTime = 70;
 	
 	}
