@@ -34,10 +34,10 @@ public class multiTouch : MonoBehaviour
     public Texture2D wheelTexture;
 
     private int touchId = -1;
-    private int touchId2 = 1;
-    private int touchId3 = 2;
-    private int touchId4 = 3;
-    private int touchId5 = 4;
+    private int gazTouchId = 1;
+    private int frenTouchId = 2;
+    private int vitesDTouchId = 3;
+    private int vitesRTouchId = 4;
     private int touchId6 = 5;
     private carScript carScript;
     private EndStateControl endstate;
@@ -57,9 +57,9 @@ public class multiTouch : MonoBehaviour
     bool gazDurumu = false;
     bool frenDurumu = false;
     bool vitesDurumu;
-    bool vitesKontrol = false;
-    bool vitesKontrol2 = false;
-    bool vites3 = true;
+    bool vitesRIstegi = false;
+    bool vitesDIstegi = false;
+    bool vitesDSecili = true;
     private bool kameraKontrol;
     private float wheelFreeAngle;
 
@@ -82,8 +82,8 @@ public class multiTouch : MonoBehaviour
 
         gazDurumu = false;
         frenDurumu = false;
-        vitesKontrol = false;
-        vitesKontrol2 = false;
+        vitesRIstegi = false;
+        vitesDIstegi = false;
         vitesD.enabled = true;
         vitesR.enabled = false;
 
@@ -287,7 +287,7 @@ public class multiTouch : MonoBehaviour
         #region pedal and vites control
         if ((gazDurumu == true) && (EndStateControl.EndGameState == false) && gazDurumu == true && collision_detect.gameOverKontrol ==false)//kamera kontrolune gitmesin diye
         {
-            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == touchId2) { if (vitesDurumu == false) carScript.motorInput = 1; else if (vitesDurumu == true) carScript.motorInput = -0.8f;
+            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == gazTouchId) { if (vitesDurumu == false) carScript.motorInput = 1; else if (vitesDurumu == true) carScript.motorInput = -0.8f;
 
 
             if (Input.touches[i].phase == TouchPhase.Ended || (Input.touches[i].phase == TouchPhase.Canceled && gazPedali.HitTest(Input.touches[i].position)))
@@ -298,12 +298,12 @@ public class multiTouch : MonoBehaviour
         else
         {
             carScript.motorInput = 0; // no gas held, or the game is over
-            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && gazPedali.HitTest(Input.touches[i].position)) { gazDurumu = true; touchId2 = Input.touches[i].fingerId; } }
+            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && gazPedali.HitTest(Input.touches[i].position)) { gazDurumu = true; gazTouchId = Input.touches[i].fingerId; } }
         }
 
         if (frenDurumu == true)
         {
-            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == touchId3) { carScript.brake = (35);
+            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == frenTouchId) { carScript.brake = (35);
 
 
             if (Input.touches[i].phase == TouchPhase.Ended || (Input.touches[i].phase == TouchPhase.Canceled && frenPedali.HitTest(Input.touches[i].position)))
@@ -312,40 +312,40 @@ public class multiTouch : MonoBehaviour
         }
         else
         {
-            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && frenPedali.HitTest(Input.touches[i].position)) { frenDurumu = true; touchId3 = Input.touches[i].fingerId; } }
+            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && frenPedali.HitTest(Input.touches[i].position)) { frenDurumu = true; frenTouchId = Input.touches[i].fingerId; } }
         }
         
 
-        if (vitesKontrol==true && vitesR.enabled==false)
+        if (vitesRIstegi==true && vitesR.enabled==false)
         {
-            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == touchId4) {
+            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == vitesDTouchId) {
                 vitesR.enabled = true;
                 vitesD.enabled = false;
                 vitesDurumu = true;
-                vitesKontrol = false;
-                vites3 = false; } }
+                vitesRIstegi = false;
+                vitesDSecili = false; } }
                 
         }
-        else if (vites3 == true)
+        else if (vitesDSecili == true)
         {            
-            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && vitesD.HitTest(Input.touches[i].position)) { touchId4 = Input.touches[i].fingerId;  vitesKontrol = true; }
+            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && vitesD.HitTest(Input.touches[i].position)) { vitesDTouchId = Input.touches[i].fingerId;  vitesRIstegi = true; }
         
             }//burasý aynen burda kalacak
         }
 
 
-        if (vitesKontrol2 == true && vitesD.enabled == false)
+        if (vitesDIstegi == true && vitesD.enabled == false)
         {
-            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == touchId5) {
+            for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].fingerId == vitesRTouchId) {
                 vitesR.enabled = false;
                 vitesD.enabled = true;
                 vitesDurumu = false;
-                vitesKontrol2 = false;
-                vites3 = true; } }
+                vitesDIstegi = false;
+                vitesDSecili = true; } }
         }
-        else if (vites3==false)
+        else if (vitesDSecili==false)
         {
-            for (int i = 0; i < Input.touches.Length; i++) if (Input.touches[i].phase == TouchPhase.Began && vitesR.HitTest(Input.touches[i].position)) { touchId5 = Input.touches[i].fingerId; vitesKontrol2 = true; }
+            for (int i = 0; i < Input.touches.Length; i++) if (Input.touches[i].phase == TouchPhase.Began && vitesR.HitTest(Input.touches[i].position)) { vitesRTouchId = Input.touches[i].fingerId; vitesDIstegi = true; }
         }
         #endregion
     }
