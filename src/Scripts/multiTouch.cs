@@ -43,7 +43,7 @@ public class multiTouch : MonoBehaviour
     private EndStateControl endstate;
     private collision_detect col_det;
 
-    //kontrollerin tanýmlanmasý
+    //kontrollerin tanımlanması
     public GUITexture gazPedali;
     public GUITexture frenPedali;
     public GUITexture vitesD;
@@ -330,7 +330,7 @@ public class multiTouch : MonoBehaviour
         {            
             for (int i = 0; i < Input.touches.Length; i++) { if (Input.touches[i].phase == TouchPhase.Began && vitesD.HitTest(Input.touches[i].position)) { vitesDTouchId = Input.touches[i].fingerId;  vitesRIstegi = true; }
         
-            }//burasý aynen burda kalacak
+            }//burası aynen burda kalacak
         }
 
 

@@ -127,7 +127,7 @@ public class timer : MonoBehaviour
         else
         {
             guiText.text = "0";
-            collision_detect.gameOverKontrol2 = true;    //zaman olduðunda gameover ekrnaýný got etsin
+            collision_detect.gameOverKontrol2 = true;    //zaman olduğunda gameover ekrnaını got etsin
             collision_detect.gameOverKontrol = true;
         }
 	}
