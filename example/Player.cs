@@ -53,7 +53,7 @@ public class Player
 				PrintState();
 				break;
 			case "touch":
-				TouchPhase phase = (TouchPhase)Enum.Parse(typeof(TouchPhase), word[2], true);
+				TouchPhase phase = Enum.Parse<TouchPhase>(word[2], true);
 				int id = int.Parse(word[1]);
 				fingers[id] = new Touch { fingerId = id, phase = phase, position = new Vector2(Number(word[3]), Number(word[4])) };
 				break;
